@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace DatePickerUpdate
+{
+    public partial class App : Application
+    {
+    }
+}

@@ -1,7 +1,5 @@
 using System.Windows;
 
-using Telerik.Windows.Controls;
-
 namespace DatePickerUpdate
 {
     public partial class Window1 : Window
